@@ -6,6 +6,7 @@
  * except for the regime, which goes through Convert. Setters pass the value on unchanged and leave
  * any conversion to the row.
  */
+using MercatorTunnel;
 using System;
 using System.Data;
 

@@ -6,6 +6,7 @@
  * columns come in two parallel sets suffixed _DV and _FB, and the class never sets one from
  * another.
  */
+using MercatorTunnel;
 using System;
 using System.Data;
 
