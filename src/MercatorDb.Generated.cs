@@ -188,25 +188,22 @@ set { DataRow["TARIF"] = value; }}
 ///
 ///Field :TOT_BAS_FB
 ///</summary>
-public int TOT_BAS_FB {
-// TOT_BAS_FB, TOT_TVA_FB and TOT_TTC_FB are declared int, while the matching _DV totals and NET_FB
-// are double. These three therefore need an Int32 column and carry no fraction: a figure such as
-// 12.50 must be turned into an int before it can be written here.
-get { return (int)DataRow["TOT_BAS_FB"]; }
+public double TOT_BAS_FB {
+get { return (double)DataRow["TOT_BAS_FB"]; }
 set { DataRow["TOT_BAS_FB"] = value; }}
 ///<summary>
 ///
 ///Field :TOT_TVA_FB
 ///</summary>
-public int TOT_TVA_FB {
-get { return (int)DataRow["TOT_TVA_FB"]; }
+public double TOT_TVA_FB {
+get { return (double)DataRow["TOT_TVA_FB"]; }
 set { DataRow["TOT_TVA_FB"] = value; }}
 ///<summary>
 ///
 ///Field :TOT_TTC_FB
 ///</summary>
-public int TOT_TTC_FB {
-get { return (int)DataRow["TOT_TTC_FB"]; }
+public double TOT_TTC_FB {
+get { return (double)DataRow["TOT_TTC_FB"]; }
 set { DataRow["TOT_TTC_FB"] = value; }}
 ///<summary>
 ///
@@ -659,8 +656,8 @@ set { DataRow["BASE_TVA_9"] = value; }}
 ///Field :TOT_TVA_1
 ///</summary>
 public double TOT_TVA_1 {
-// TOT_TVA_1 to TOT_TVA_9 are Double columns. Despite the similar name, they are unrelated in type
-// and value to the int TOT_TVA_FB above.
+// TOT_TVA_1 to TOT_TVA_9 are Double columns. Despite the similar name, they are unrelated in value
+// to TOT_TVA_FB above.
 get { return (double)DataRow["TOT_TVA_1"]; }
 set { DataRow["TOT_TVA_1"] = value; }}
 ///<summary>

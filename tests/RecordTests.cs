@@ -116,6 +116,21 @@ namespace MercatorDatabase.Tests
         }
 
         [Fact]
+        public void Purchase_totals_in_base_currency_keep_their_cents_like_the_other_headers()
+        {
+            var table = new DataTable();
+            table.Columns.Add("TOT_BAS_FB", typeof(double));
+            table.Columns.Add("TOT_TVA_FB", typeof(double));
+            table.Columns.Add("TOT_TTC_FB", typeof(double));
+            DataRow row = table.Rows.Add(10.5, 2.21, 12.71);
+            var purchase = new PIEDS_A(row);
+
+            Assert.Equal(new PIEDS_V(row).TOT_BAS_FB, purchase.TOT_BAS_FB);
+            Assert.Equal(2.21, purchase.TOT_TVA_FB);
+            Assert.Equal(12.71, purchase.TOT_TTC_FB);
+        }
+
+        [Fact]
         public void A_null_string_or_date_throws_on_read()
         {
             var table = new DataTable();
